@@ -1,0 +1,6 @@
+namespace DrameTec
+{
+    internal class ScriptResponse
+    {
+    }
+}
